@@ -19,8 +19,7 @@ public partial class PatchBrowseNew : PageBase
                     System.Web.Security.FormsAuthenticationTicket ticket = identity.Ticket;
                     // The ticket's UserData is parsed as a query-style string by URLMessage; each
                     // field defaults to an empty string when its key is absent.
-                    string name = ticket.UserData;
-                    URLMessage url = new URLMessage(name);
+                    URLMessage url = new URLMessage(ticket.UserData);
                     // The hidden fields live on the master page, so they are found by ID; a
                     // missing ID gives null and the catch below sends the user to login.
                     HiddenField hdfExecutiveid = (HiddenField)Master.FindControl("hdfExecutive_id");
