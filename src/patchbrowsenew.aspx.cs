@@ -40,7 +40,7 @@ public partial class PatchBrowseNew : PageBase
                 }
             }
         }
-        catch (Exception es)
+        catch (Exception)
         {
             System.Web.HttpContext.Current.Response.Redirect("ExecutiveLogin.aspx", false); //redirecting to login page and authenticating
         }
